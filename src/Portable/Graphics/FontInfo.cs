@@ -1,0 +1,6 @@
+namespace Infragistics.Portable.Graphics
+{
+    internal class FontInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Infragistics.Portable.Graphics.Media
+{
+    internal class Brush
+    {
+    }
+}
