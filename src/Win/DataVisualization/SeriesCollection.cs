@@ -61,7 +61,7 @@ namespace Infragistics.Win.DataVisualization
 		}
 
 		public System.EventHandler _seriesCollectionResetting;
-		private void RaiseAxisCollectionResetting(object sender, System.EventArgs args)
+		private void RaiseSeriesCollectionResetting(object sender, System.EventArgs args)
 		{
 			if (this._seriesCollectionResetting != null)
 				this._seriesCollectionResetting(this, args);
@@ -75,7 +75,7 @@ namespace Infragistics.Win.DataVisualization
 				this._seriesCollectionResetting += value;
 				if (wasEmpty && this._seriesCollectionResetting != null)
 				{
-					this.Target.Series.CollectionResetting += new System.EventHandler<System.EventArgs>(RaiseAxisCollectionResetting);
+					this.Target.Series.CollectionResetting += new System.EventHandler<System.EventArgs>(RaiseSeriesCollectionResetting);
 				}
 			}
 			remove
@@ -85,7 +85,7 @@ namespace Infragistics.Win.DataVisualization
 				// the engine holds no reference while nobody listens.
 				if (this._seriesCollectionResetting == null)
 				{
-					this.Target.Series.CollectionResetting -= new System.EventHandler<System.EventArgs>(RaiseAxisCollectionResetting);
+					this.Target.Series.CollectionResetting -= new System.EventHandler<System.EventArgs>(RaiseSeriesCollectionResetting);
 				}
 			}
 		}
